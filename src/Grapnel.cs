@@ -80,7 +80,7 @@ public class Grapnel : MonoBehaviour
             // in.
             GetComponent<Rigidbody>().AddForce((destination - transform.position) * 500f);
             Debug.Log(destination);
-            yield return null;
+            yield return new WaitForFixedUpdate();
         } while (Vector3.Distance(destination, transform.position) > 1f);
     }
 }

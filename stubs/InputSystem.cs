@@ -3,7 +3,7 @@ namespace UnityEngine.InputSystem;
 
 public class InputAction(string name, string binding)
 {
-    public struct CallbackContext { }
+    public struct CallbackContext;
     public string name = name, binding = binding;
     private static HashSet<InputAction> enabled = [];
     public event Action<CallbackContext> performed, canceled;

@@ -13,7 +13,8 @@ public static class Vector3Extensions
     }
 }
 public enum Color { red }
-public struct LayerMask { }
+public struct LayerMask;
+public class WaitForFixedUpdate;
 public record struct Ray(Vector3 origin, Vector3 direction);
 public record struct RaycastHit(Vector3 point, Transform transform);
 public record Collision(GameObject gameObject);
