@@ -50,7 +50,7 @@ public class Grapnel : MonoBehaviour
     }
     void TryGrab()
     {
-        RaycastHit hit = new RaycastHit();
+        RaycastHit hit;
         // Cast direction is not normalized; distance caps the ray at 15 units, so it falls short
         // of the 18-unit preview line end.
         Ray r = new Ray(transform.position, transform.forward * 15f + transform.up * 10f);
